@@ -1,0 +1,6 @@
+namespace Obsalin.Shared
+{
+    public class Lead
+    {
+    }
+}
